@@ -12,12 +12,12 @@ public class Player : MonoBehaviour
 
     public void gainOneRest ( )
     {
-        rest = rest += 1;
+        rest += 1;
 
     }
     public void loseOneSanity ( )
     {
-        sanity = sanity -= 1;
+        sanity -= 1;
         Debug.Log ("Sanity = " + sanity );
         // Only the loss that lands exactly on zero calls die; later losses push sanity negative
         // without calling it again.
